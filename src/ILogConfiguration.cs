@@ -1,0 +1,47 @@
+namespace Zentevik.EvvaVex.Public.Interfaces.Log.Service
+{
+    using Zentevik.EvvaVex.Public.Interfaces.Log.Service;
+
+    /// <summary>
+    /// Interface which defines methods for setting and getting the log configuration parameters
+    /// </summary>
+    public interface ILogConfiguration
+    {
+        /// <summary>
+        /// Sets system log configuration parameters
+        /// </summary>
+        /// <param name="systemConfiguration">Log configuration parameters</param>
+        void SetConfiguration(SystemConfiguration systemConfiguration);
+
+        /// <summary>
+        /// Sets log configuration parameters for all getComponents
+        /// </summary>
+        /// <param name="componentConfigurations">ComponentConfiguration structure array.</param>
+        void SetConfiguration(ComponentConfiguration[] componentConfigurations);
+
+        /// <summary>
+        /// Sets log configuration parameters for a getComponents
+        /// </summary>
+        /// <param name="componentConfiguration">Configuration for each getComponent </param>
+        void SetConfiguration(ComponentConfiguration componentConfiguration);
+
+        /// <summary>
+        /// Gets the System log configuration parameters
+        /// </summary>
+        /// <returns>System log configuration parameters</returns>
+        SystemConfiguration GetSystemConfiguration();
+
+        /// <summary>
+        /// Gets log LogConfiguration structure for the  getComponent
+        /// </summary>
+        /// <param name="originator">Component name</param>
+        /// <returns>Configuration structure for the getComponent</returns>
+        ComponentConfiguration GetComponentConfiguration(string originator);
+
+        /// <summary>
+        /// Gets ComponentConfiguration array for all the getComponents
+        /// </summary>
+        /// <returns>Configuration structure array for getComponents </returns>
+        ComponentConfiguration[] GetComponentConfiguration();
+    }
+}
