@@ -52,15 +52,9 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Log.Service
             }
             set
             {
-                if (this.list == null)
-                {
-                    this.list = new ArrayList();
-                }
-
-                // Setting appends instead of replacing, so assigning { "a" } and then { "b" }
-                // makes the getter return { "a", "b" }. A null value throws from AddRange once the
-                // list exists.
-                this.list.AddRange(value);
+                // Setting replaces the stored list, so assigning { "a" } and then { "b" } makes
+                // the getter return { "b" }. A null value throws and leaves the stored list as it was.
+                this.list = new ArrayList(value);
             }
         }
         #endregion Properties

@@ -23,7 +23,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Log.Tests
         }
 
         [Fact]
-        public void ListIsCopiedOnGetAndAppendedOnSet()
+        public void ListIsCopiedOnGetAndReplacedOnSet()
         {
             LogValue value = new LogValue(5);
             Assert.Null(value.List);
@@ -34,8 +34,10 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Log.Tests
             Assert.Equal(new[] { "a" }, value.List);
 
             value.List = new[] { "b", "c" };
-            Assert.Equal(new[] { "a", "b", "c" }, value.List);
-            Assert.Equal("5,a,b,c", value.ToString());
+            Assert.Equal(new[] { "b", "c" }, value.List);
+            value.List = new[] { "d" };
+            Assert.Equal(new[] { "d" }, value.List);
+            Assert.Equal("5,d", value.ToString());
         }
 
         [Fact]
