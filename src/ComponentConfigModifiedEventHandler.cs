@@ -3,6 +3,6 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Log.Service
     /// <summary>
     /// Delegate to specify the component configuration modified event handler
     /// </summary>
-    /// <param name="componentConfigs">getComponent configuration which changed</param>
+    /// <param name="componentConfigs">Component configuration which changed</param>
     public delegate void ComponentConfigModifiedEventHandler(ComponentConfiguration[] componentConfigs);
 }

@@ -14,15 +14,15 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Log.Service
         void SetConfiguration(SystemConfiguration systemConfiguration);
 
         /// <summary>
-        /// Sets log configuration parameters for all getComponents
+        /// Sets log configuration parameters for all components
         /// </summary>
         /// <param name="componentConfigurations">ComponentConfiguration structure array.</param>
         void SetConfiguration(ComponentConfiguration[] componentConfigurations);
 
         /// <summary>
-        /// Sets log configuration parameters for a getComponents
+        /// Sets log configuration parameters for a component
         /// </summary>
-        /// <param name="componentConfiguration">Configuration for each getComponent </param>
+        /// <param name="componentConfiguration">Configuration for each component </param>
         void SetConfiguration(ComponentConfiguration componentConfiguration);
 
         /// <summary>
@@ -32,16 +32,16 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Log.Service
         SystemConfiguration GetSystemConfiguration();
 
         /// <summary>
-        /// Gets log LogConfiguration structure for the  getComponent
+        /// Gets log LogConfiguration structure for the  component
         /// </summary>
         /// <param name="originator">Component name</param>
-        /// <returns>Configuration structure for the getComponent</returns>
+        /// <returns>Configuration structure for the component</returns>
         ComponentConfiguration GetComponentConfiguration(string originator);
 
         /// <summary>
-        /// Gets ComponentConfiguration array for all the getComponents
+        /// Gets ComponentConfiguration array for all the components
         /// </summary>
-        /// <returns>Configuration structure array for getComponents </returns>
+        /// <returns>Configuration structure array for components </returns>
         ComponentConfiguration[] GetComponentConfiguration();
     }
 }

@@ -13,7 +13,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Log.Service
         event SystemConfigModifiedEventHandler SystemConfigModified;
 
         /// <summary>
-        /// Event to fire when a getComponent configuration changes
+        /// Event to fire when a component configuration changes
         /// </summary>
         // Read More - http://msdn.microsoft.com/msdnmag/issues/07/08/net/
         event ComponentConfigModifiedEventHandler ComponentConfigModified;
